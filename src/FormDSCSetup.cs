@@ -11,6 +11,11 @@ namespace SYVILIA {
         /// boxes get their items.
         /// </summary>
         private bool _Initializing;
+        /// <summary>
+        /// The MMSI that was in the box when Save MMSI was clicked. A modal dialog can run Refresh
+        /// (Mono's Control.OnEnabledChanged calls it), which reloads the box from the DataManager.
+        /// </summary>
+        private string _MMSIToRegister;
 
         public FormDSCSetup() {
             _Initializing = true;
@@ -430,6 +435,7 @@ namespace SYVILIA {
                 MessageBox.Show(YCE02Resources.Dialog00_03, YCE02Resources.CaptionRegisterMMSI, MessageBoxButtons.OK, MessageBoxIcon.Warning);
                 return;
             }
+            _MMSIToRegister = userMMSITextBoxDSCSetupMMSI.Text;
             // registerMMSI is handed to the dialog as its Register callback. The actual write to
             // the radio happens inside that callback, not in this handler.
             FormRegisterMMSI form = new FormRegisterMMSI(new FormProgramToRadio.Register(registerMMSI));
@@ -451,12 +457,12 @@ namespace SYVILIA {
         }
 
         /// <summary>
-        /// Uses the text in the box at call time, which the click handler has already checked for
-        /// length.
+        /// Uses the MMSI that was in the box when Save MMSI was clicked, which the click handler has
+        /// already checked for length.
         /// </summary>
         private void registerMMSI(FormProgramToRadio.AfterWrite afterWriteMMSI) {
             DataManager dm = YCE02Utility.GetDataManager();
-            dm.SetData(DataManager.DataManagerID.UserMMSI, this.userMMSITextBoxDSCSetupMMSI.Text);
+            dm.SetData(DataManager.DataManagerID.UserMMSI, _MMSIToRegister);
             // The MMSI and a count of 1 are stored before the write starts. The click handler
             // undoes them only when the dialog reports a failed write.
             dm.SetData(DataManager.DataManagerID.UserMMSIRegistrationCount, 1);
