@@ -1,4 +1,5 @@
 using System.Collections.Generic;
+using System.Configuration;
 using System.Linq;
 using System.Windows.Forms;
 using Xunit;
@@ -11,7 +12,7 @@ namespace SYVILIA
     /// </summary>
     public class RegisterMMSITests
     {
-        private const string PortName = "COM9";
+        private static readonly string PortName = ConfigurationManager.AppSettings["PortName"];
 
         /// <summary>
         /// Types the MMSI and clicks Save MMSI; Write is chosen in FormRegisterMMSI and every
