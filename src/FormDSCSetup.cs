@@ -451,6 +451,8 @@ namespace SYVILIA {
                 // A count of 0 falls into the editable branch of Refresh.
                 dm.SetData(DataManager.DataManagerID.UserMMSIRegistrationCount, 0);
             }
+            // A form shown with ShowDialog is not disposed when it closes.
+            form.Dispose();
             // Re-reads everything from the DataManager. After a successful registration, the count
             // of 1 locks the MMSI controls.
             Refresh();
