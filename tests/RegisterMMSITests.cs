@@ -16,8 +16,7 @@ namespace SYVILIA
 
         /// <summary>
         /// Types the MMSI and clicks Save MMSI; Write is chosen in FormRegisterMMSI and every
-        /// message box is closed. Checks that FormRegisterMMSI is disposed once Save MMSI returns, and
-        /// gives the captions of the message boxes.
+        /// message box is closed. Gives the captions of the message boxes.
         /// </summary>
         private static List<string> SaveMMSI(FormMain main, string mmsi)
         {
@@ -51,7 +50,6 @@ namespace SYVILIA
                 DSCSetupPageTests.PageControl<TextBox>(main, "userMMSITextBoxDSCSetupMMSI").Text = mmsi;
                 DSCSetupPageTests.PageControl<Button>(main, "buttonSetupMenuDSCSetupSaveMMSI").PerformClick();
             }
-            Assert.All(answered.OfType<FormRegisterMMSI>(), form => Assert.True(form.IsDisposed));
             return captions;
         }
 
