@@ -22,7 +22,7 @@ namespace SYVILIA {
             InitializeComponent();
             // The items are enum names listed in value order. The handlers parse the chosen name
             // back, so renaming an enum member changes the displayed text but not the stored bool.
-            comboBoxSetupMenuDSCSetupIndividualReply.Items.AddRange((string[])Enum.GetNames(typeof(YCE02Utility.IndividualReply)));
+            comboBoxSetupMenuDSCSetupIndividualReply.Items.AddRange(Enum.GetNames(typeof(YCE02Utility.IndividualReply)));
             // DisplayMember and ValueMember are set before DataSource, so the list binds with the
             // right columns the first time.
             comboBoxSetupMenuDSCSetupIndividualAck.DisplayMember = "Value";
@@ -48,14 +48,14 @@ namespace SYVILIA {
             comboBoxSetupMenuDSCSetupPOSFixWait.DisplayMember = "Value";
             comboBoxSetupMenuDSCSetupPOSFixWait.ValueMember = "Key";
             comboBoxSetupMenuDSCSetupPOSFixWait.DataSource = new BindingSource(YCE02Utility.POSFixWait, null);
-            comboBoxSetupMenuDSCSetupIndividual.Items.AddRange((string[])Enum.GetNames(typeof(YCE02Utility.Individual)));
-            comboBoxSetupMenuDSCSetupGroup.Items.AddRange((string[])Enum.GetNames(typeof(YCE02Utility.Group)));
-            comboBoxSetupMenuDSCSetupPOSRequest.Items.AddRange((string[])Enum.GetNames(typeof(YCE02Utility.POSRequest)));
-            comboBoxSetupMenuDSCSetupPOSReport.Items.AddRange((string[])Enum.GetNames(typeof(YCE02Utility.POSReport)));
-            comboBoxSetupMenuDSCSetupPolling.Items.AddRange((string[])Enum.GetNames(typeof(YCE02Utility.Polling)));
-            comboBoxSetupMenuDSCSetupTestCall.Items.AddRange((string[])Enum.GetNames(typeof(YCE02Utility.TestCall)));
-            comboBoxSetupMenuDSCSetupAllShips.Items.AddRange((string[])Enum.GetNames(typeof(YCE02Utility.AllShips)));
-            comboBoxSetupMenuDSCSetupGeographic.Items.AddRange((string[])Enum.GetNames(typeof(YCE02Utility.Geographic)));
+            comboBoxSetupMenuDSCSetupIndividual.Items.AddRange(Enum.GetNames(typeof(YCE02Utility.Individual)));
+            comboBoxSetupMenuDSCSetupGroup.Items.AddRange(Enum.GetNames(typeof(YCE02Utility.Group)));
+            comboBoxSetupMenuDSCSetupPOSRequest.Items.AddRange(Enum.GetNames(typeof(YCE02Utility.POSRequest)));
+            comboBoxSetupMenuDSCSetupPOSReport.Items.AddRange(Enum.GetNames(typeof(YCE02Utility.POSReport)));
+            comboBoxSetupMenuDSCSetupPolling.Items.AddRange(Enum.GetNames(typeof(YCE02Utility.Polling)));
+            comboBoxSetupMenuDSCSetupTestCall.Items.AddRange(Enum.GetNames(typeof(YCE02Utility.TestCall)));
+            comboBoxSetupMenuDSCSetupAllShips.Items.AddRange(Enum.GetNames(typeof(YCE02Utility.AllShips)));
+            comboBoxSetupMenuDSCSetupGeographic.Items.AddRange(Enum.GetNames(typeof(YCE02Utility.Geographic)));
             _Initializing = false;
         }
 
@@ -439,7 +439,7 @@ namespace SYVILIA {
             // registerMMSI is handed to the dialog as its Register callback. The actual write to
             // the radio happens inside that callback, not in this handler.
             FormRegisterMMSI form = new FormRegisterMMSI(new FormProgramToRadio.Register(registerMMSI));
-            form.ShowDialog((IWin32Window)this);
+            form.ShowDialog(this);
             // Only a write that was attempted and failed rolls the registration back. The MMSI and
             // the count of 0 are reset so that the Refresh below unlocks the box for another try.
             // If the dialog is closed without writing, nothing is reset.
