@@ -92,10 +92,10 @@ namespace SYVILIA {
             // example, false gives "0", which parses to the member whose value is 0. The combo box
             // holds enum names, so the member's name is what gets selected. The enum therefore
             // needs members with the values 0 and 1.
-            YCE02Utility.IndividualReply ind = (YCE02Utility.IndividualReply)Enum.Parse(
+            YCE02Utility.IndividualReply individualReplyItem = (YCE02Utility.IndividualReply)Enum.Parse(
                 typeof(YCE02Utility.IndividualReply), Convert.ToInt32(IndividualReply).ToString()
             );
-            comboBoxSetupMenuDSCSetupIndividualReply.SelectedItem = ind.ToString();
+            comboBoxSetupMenuDSCSetupIndividualReply.SelectedItem = individualReplyItem.ToString();
             // 個別受信確認接続ON/OFF
             comboBoxSetupMenuDSCSetupIndividualAck.SelectedValue = Convert.ToInt32((bool)dm.GetData(DataManager.DataManagerID.IndividualAck));
             // 個別呼び出し受信ON/OFF
@@ -112,52 +112,52 @@ namespace SYVILIA {
             comboBoxSetupMenuDSCSetupPOSFixWait.SelectedValue = (int)dm.GetData(DataManager.DataManagerID.POSFixWait);
             // 個別モード音 ON/OFF
             bool Individual = (bool)dm.GetData(DataManager.DataManagerID.Individual);
-            YCE02Utility.Individual ind22 = (YCE02Utility.Individual)Enum.Parse(
+            YCE02Utility.Individual individualItem = (YCE02Utility.Individual)Enum.Parse(
                 typeof(YCE02Utility.Individual), Convert.ToInt32(Individual).ToString()
             );
-            comboBoxSetupMenuDSCSetupIndividual.SelectedItem = ind22.ToString();
+            comboBoxSetupMenuDSCSetupIndividual.SelectedItem = individualItem.ToString();
             // グループモード音 ON/OFF
             bool Group = (bool)dm.GetData(DataManager.DataManagerID.Group);
-            YCE02Utility.Group ind23 = (YCE02Utility.Group)Enum.Parse(
+            YCE02Utility.Group groupItem = (YCE02Utility.Group)Enum.Parse(
                 typeof(YCE02Utility.Group), Convert.ToInt32(Group).ToString()
             );
-            comboBoxSetupMenuDSCSetupGroup.SelectedItem = ind23.ToString();
+            comboBoxSetupMenuDSCSetupGroup.SelectedItem = groupItem.ToString();
             // 位置情報要求音 ON/OFF
             bool POSRequest = (bool)dm.GetData(DataManager.DataManagerID.POSRequest);
-            YCE02Utility.POSRequest ind24 = (YCE02Utility.POSRequest)Enum.Parse(
+            YCE02Utility.POSRequest posRequestItem = (YCE02Utility.POSRequest)Enum.Parse(
                 typeof(YCE02Utility.POSRequest), Convert.ToInt32(POSRequest).ToString()
             );
-            comboBoxSetupMenuDSCSetupPOSRequest.SelectedItem = ind24.ToString();
+            comboBoxSetupMenuDSCSetupPOSRequest.SelectedItem = posRequestItem.ToString();
             // 位置情報応答音 ON/OFF
             bool POSReport = (bool)dm.GetData(DataManager.DataManagerID.POSReport);
-            YCE02Utility.POSReport ind25 = (YCE02Utility.POSReport)Enum.Parse(
+            YCE02Utility.POSReport posReportItem = (YCE02Utility.POSReport)Enum.Parse(
                 typeof(YCE02Utility.POSReport), Convert.ToInt32(POSReport).ToString()
             );
-            comboBoxSetupMenuDSCSetupPOSReport.SelectedItem = ind25.ToString();
+            comboBoxSetupMenuDSCSetupPOSReport.SelectedItem = posReportItem.ToString();
             // 情報要求音 ON/OFF
             bool Polling = (bool)dm.GetData(DataManager.DataManagerID.Polling);
-            YCE02Utility.Polling ind26 = (YCE02Utility.Polling)Enum.Parse(
+            YCE02Utility.Polling pollingItem = (YCE02Utility.Polling)Enum.Parse(
                 typeof(YCE02Utility.Polling), Convert.ToInt32(Polling).ToString()
             );
-            comboBoxSetupMenuDSCSetupPolling.SelectedItem = ind26.ToString();
+            comboBoxSetupMenuDSCSetupPolling.SelectedItem = pollingItem.ToString();
             // テストコール音 ON/OFF
             bool TestCall = (bool)dm.GetData(DataManager.DataManagerID.TestCall);
-            YCE02Utility.TestCall ind27 = (YCE02Utility.TestCall)Enum.Parse(
+            YCE02Utility.TestCall testCallItem = (YCE02Utility.TestCall)Enum.Parse(
                 typeof(YCE02Utility.TestCall), Convert.ToInt32(TestCall).ToString()
             );
-            comboBoxSetupMenuDSCSetupTestCall.SelectedItem = ind27.ToString();
+            comboBoxSetupMenuDSCSetupTestCall.SelectedItem = testCallItem.ToString();
             // 全船舶音 ON/OFF
             bool AllShips = (bool)dm.GetData(DataManager.DataManagerID.AllShips);
-            YCE02Utility.AllShips ind28 = (YCE02Utility.AllShips)Enum.Parse(
+            YCE02Utility.AllShips allShipsItem = (YCE02Utility.AllShips)Enum.Parse(
                 typeof(YCE02Utility.AllShips), Convert.ToInt32(AllShips).ToString()
             );
-            comboBoxSetupMenuDSCSetupAllShips.SelectedItem = ind28.ToString();
+            comboBoxSetupMenuDSCSetupAllShips.SelectedItem = allShipsItem.ToString();
             // 海域音 ON/OFF
             bool Geographic = (bool)dm.GetData(DataManager.DataManagerID.Geographic);
-            YCE02Utility.Geographic ind29 = (YCE02Utility.Geographic)Enum.Parse(
+            YCE02Utility.Geographic geographicItem = (YCE02Utility.Geographic)Enum.Parse(
                 typeof(YCE02Utility.Geographic), Convert.ToInt32(Geographic).ToString()
             );
-            comboBoxSetupMenuDSCSetupGeographic.SelectedItem = ind29.ToString();
+            comboBoxSetupMenuDSCSetupGeographic.SelectedItem = geographicItem.ToString();
             // 自局MMSI
             if ((int)dm.GetData(DataManager.DataManagerID.UserMMSIRegistrationCount) != 1) {
                 userMMSITextBoxDSCSetupMMSI.Text = (string)dm.GetData(DataManager.DataManagerID.UserMMSI);
