@@ -438,8 +438,8 @@ namespace SYVILIA {
 			this.userMMSITextBoxDSCSetupMMSI.Name = "userMMSITextBoxDSCSetupMMSI";
 			this.userMMSITextBoxDSCSetupMMSI.Size = new System.Drawing.Size(100, 21);
 			this.userMMSITextBoxDSCSetupMMSI.TabIndex = 1;
-			this.userMMSITextBoxDSCSetupMMSI.Enter += new System.EventHandler(this.userMMSITextBox1_Enter);
-			this.userMMSITextBoxDSCSetupMMSI.Leave += new System.EventHandler(this.userMMSITextBox1_Leave);
+			this.userMMSITextBoxDSCSetupMMSI.Enter += new System.EventHandler(this.userMMSITextBoxDSCSetupMMSI_Enter);
+			this.userMMSITextBoxDSCSetupMMSI.Leave += new System.EventHandler(this.userMMSITextBoxDSCSetupMMSI_Leave);
 			// 
 			// FormDSCSetup
 			// 

@@ -369,7 +369,7 @@ namespace SYVILIA {
         /// <summary>
         /// Shows Status24 while the MMSI box has focus.
         /// </summary>
-        private void userMMSITextBox1_Enter(object sender, EventArgs e) {
+        private void userMMSITextBoxDSCSetupMMSI_Enter(object sender, EventArgs e) {
             YCE02Utility.SetStatusBarMessage(YCE02Resources.Status24);
         }
         /// <summary>
@@ -486,7 +486,7 @@ namespace SYVILIA {
             }
         }
 
-        private void userMMSITextBox1_Leave(object sender, EventArgs e) {
+        private void userMMSITextBoxDSCSetupMMSI_Leave(object sender, EventArgs e) {
         }
         #endregion
 
