@@ -101,8 +101,7 @@ namespace SYVILIA
             CultureInfo ci = new CultureInfo("en-US");
             // The \n splits date and time across two lines for the screen; the time is labelled
             // UTC as it stands, with no zone conversion.
-            string strRXDate = RXDate.ToString("MMM dd, yyyy\nHH:mm", ci) + " UTC";
-            return strRXDate;
+            return RXDate.ToString("MMM dd, yyyy\nHH:mm", ci) + " UTC";
         }
 
         /// <summary>
@@ -113,8 +112,7 @@ namespace SYVILIA
         {
             // Same format as the UI string but on one line, for printing.
             CultureInfo ci = new CultureInfo("en-US");
-            string strRXDate = RXDate.ToString("MMM dd, yyyy HH:mm", ci) + " UTC";
-            return strRXDate;
+            return RXDate.ToString("MMM dd, yyyy HH:mm", ci) + " UTC";
         }
 
         /// <summary>
@@ -372,9 +370,7 @@ namespace SYVILIA
                 }
 
                 DataManager dmPersonal = YCE02Utility.GetDataManager();
-                IndividualData idIndividualData = null;
-
-                idIndividualData = dmPersonal.GetIndividualDataByMMSI(ACKMMSI);
+                IndividualData idIndividualData = dmPersonal.GetIndividualDataByMMSI(ACKMMSI);
                 if (idIndividualData != null)
                 {
                     strResult = strResult + Environment.NewLine + "[" + idIndividualData.IndividualName + "]";
@@ -402,7 +398,6 @@ namespace SYVILIA
         /// <returns>ステータス</returns>
         internal string GetStatusString()
         {
-            string strResult = string.Empty;
             string strStatus = string.Empty;
             // Unknown status codes give "".
             if (YCE02Utility.DSCLogDataStatus.ContainsKey(Status))
@@ -410,8 +405,7 @@ namespace SYVILIA
                 strStatus = YCE02Utility.DSCLogDataStatus[Status];
             }
 
-            strResult = strStatus;
-            return strResult;
+            return strStatus;
         }
 
         /// <summary>
