@@ -30,13 +30,11 @@ namespace SYVILIA
             get
             {
                 string strCH = string.Empty;
-                // A char's ToString is never empty, so only the comparison with char 0 filters
-                // anything here.
-                if (!string.IsNullOrEmpty(CH1.ToString()) && CH1 != Convert.ToChar(0))
+                if (CH1 != Convert.ToChar(0))
                 {
                     strCH += CH1.ToString();
                 }
-                if (!string.IsNullOrEmpty(CH2.ToString()) && CH2 != Convert.ToChar(0))
+                if (CH2 != Convert.ToChar(0))
                 {
                     strCH += CH2.ToString();
                 }
